@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class BaseLangText : MonoBehaviour
+{
+    public virtual void OnBeGetAfter()
+    { 
+    
+    }
+}

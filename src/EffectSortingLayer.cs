@@ -1,0 +1,43 @@
+using UnityEngine;
+/// <summary>
+/// Runs in the editor too, so the sorting can be matched to the canvas without entering play mode.
+/// </summary>
+[ExecuteInEditMode]
+public class EffectSortingLayer : MonoBehaviour
+{
+    public Renderer modifyRenderer;
+    public bool autoSet;
+
+    protected void Awake()
+    {
+        this.modifyRenderer = base.GetComponent<Renderer>();
+        // Only auto-sets outside play mode; at runtime AutoSet must be called explicitly.
+        if (this.autoSet)
+        {
+            if (!Application.isPlaying)
+            {
+                this.AutoSet();
+            }
+        }
+    }
+
+    public void AutoSet()
+    {
+        Transform parent = base.transform.parent;
+        Canvas component = null;
+        // Walks up to the nearest Canvas ancestor; if none exists the renderer is left unchanged.
+        while (parent != null)
+        {
+            component = parent.GetComponent<Canvas>();
+            if (component != null)
+            {
+                this.modifyRenderer.sortingLayerName = component.sortingLayerName;
+                this.modifyRenderer.sortingLayerID = component.sortingLayerID;
+                // One above the canvas so the effect draws over its UI.
+                this.modifyRenderer.sortingOrder = component.sortingOrder + 1;
+                return;
+            }
+            parent = parent.parent;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class FontWriteZ : MonoBehaviour {
+ /// <summary>
+ /// Set the font shader to FontWriteZ
+ /// </summary>
+	// Use this for initialization
+	void Start () {	
+		// This throws if no MeshRenderer is attached.
+		MeshRenderer parchmentAuthorized = GetComponent<MeshRenderer>();
+		// .material gives this renderer its own material copy, so other objects are unaffected.
+		Material budgetParcel = parchmentAuthorized.material;
+		budgetParcel.shader = PluginsShaderManager.Find("X/Font/FontWriteZ");
+	}
+}
