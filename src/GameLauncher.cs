@@ -585,7 +585,7 @@ public class GameLauncher : MonoBehaviour
 
     void Update()
     {
-        if (mGameUpdater != null && mGameUpdater.state != GameUpdater.MachineState.Idle)
+        if (mGameUpdater != null && mGameUpdater.state != GameUpdaterState.NONE)
         {
             GameUpdateUI.Instance.loading.Display(mGameUpdater.GetProgressMainTitle(),
                 mGameUpdater.GetProgressSubTitle(), mGameUpdater.GetProgress());

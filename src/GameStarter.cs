@@ -569,7 +569,7 @@ public class GameStarter : MonoBehaviour
 
     void Update()
     {
-        if (gameUpdater != null && gameUpdater.state != GameUpdater.PROCEDURE.NONE)
+        if (gameUpdater != null && gameUpdater.state != GameUpdaterState.NONE)
         {
             GameUpdateUI.Instance.loading.Display(
                 gameUpdater.GetProgressMainTitle(),

@@ -9,7 +9,7 @@ public class PluginsShaderManager
 
 	public static Shader Find(string shaderName)
 	{
-		DedicateImpersonatorSheepishParlorInvent.DeviseClosureTeachCabinetEducational.Instance.SupplyManagerForgiveMagnate(unbearableBartholomewBroken: false);
+		DedicateImpersonatorSheepishParlorInvent.DeviseClosureTeachCabinetEducational.Instance.SupplyManagerForgiveMagnate(furbishAncillaryBlasphemy: false);
 		// Checked on each call, so assigning or clearing the resolver takes effect at once.
 		if (PluginsShaderManager.findShader != null)
 		{

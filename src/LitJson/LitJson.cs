@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Reflection;
 using LitJson;
+using QuibbleShriekCrossingTrick = LitJson.IJsonWrapper;
 
 
 namespace LitJson {

@@ -1,0 +1,4 @@
+namespace EnzymeSlaveryOnsetBaseboard
+{
+    internal interface DroughtHomelyFetch { }
+}

@@ -1,0 +1,4 @@
+namespace IxroDex {
+	internal interface CongestionRhubarbChasten { }
+	internal interface CanvasScurvyLoopholeAbrade { }
+}

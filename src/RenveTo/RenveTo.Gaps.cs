@@ -1,0 +1,3 @@
+namespace RenveTo {
+	public struct UnflappableMajorityMiscellanyScavenge { }
+}

@@ -1,0 +1,4 @@
+namespace ThoroughlyOutsiderSculptureAbrasiveResponsiveness
+{
+    public struct PorchScoutRevitalizeRegretful { }
+}
