@@ -87,7 +87,7 @@ public class GameStarter : MonoBehaviour
                     }
                 }
             };
-            yield return BaseCoroutineHelper.Instance.StartCoroutine(AssetLoader.LoadFileByWWW("appconfigs/ResList.txt", onLocalReslistFinished));
+            yield return BaseCoroutineHelper.Instance.StartCoroutine(AssetLoader.LoadFileByWWW("appconfigs/ResList.txt", onLocalReslistFinished, null, false));
         }
         yield return true;
     }

@@ -78,14 +78,19 @@ public sealed class Harness : IDisposable
 
     public bool Logged(string text) { lock (Log) return Log.Any(l => l.Contains(text)); }
 
+    static Dictionary<FieldInfo, object> s_Initial;
+
     public static void ResetStatics()
     {
         FrameLoop.Reset();
-        foreach (var t in new[] { typeof(ApplicationConfig), typeof(GameUpdateUI), typeof(BaseSDK), typeof(RawTextureMgr), typeof(BaseCoroutineHelper), typeof(BaseLogger), typeof(GameDownloader) })
-            t.TypeInitializer?.Invoke(null, null);
-        foreach (var t in new[] { typeof(GameUpdateUI), typeof(BaseSDK), typeof(RawTextureMgr), typeof(BaseCoroutineHelper) })
-            foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Where(f => f.FieldType == t))
-                f.SetValue(null, null);
+        // The runtime runs a type initializer only once (invoking it again does nothing), so the
+        // launcher's statics are put back to the values they had when the first harness started.
+        if (s_Initial == null)
+            s_Initial = new[] { typeof(ApplicationConfig), typeof(GameUpdateUI), typeof(BaseSDK), typeof(RawTextureMgr), typeof(BaseCoroutineHelper), typeof(BaseLogger), typeof(GameDownloader) }
+                .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public))
+                .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+        foreach (var kv in s_Initial)
+            kv.Key.SetValue(null, kv.Value);
         SdkStandIn.Settings.Clear();
         SdkStandIn.Calls.Clear();
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;

@@ -39,8 +39,8 @@ namespace UnityEngine
     /// <summary>
     /// The SDK's Java side. setAndroidCallbackUnityObjectName(name) answers a frame later by sending
     /// FnSdkInitSuccess to that GameObject, or FnSdkInitFailed when Settings["initFail"] is "true".
-    /// A method named in Settings returns its value (getFNGid, getFNChannel, the channel method that the
-    /// app config names, ...); every other call (checkUpdate, reStartApp, showExitDialog, reports) is logged.
+    /// A method named in Settings returns its value, a byte[] result its UTF-8 bytes (getFNGid, getFNChannel,
+    /// the channel method that the app config names, ...); every other call (checkUpdate, reStartApp, showExitDialog, reports) is logged.
     /// </summary>
     public class SdkStandIn : AndroidJavaObject
     {
@@ -67,7 +67,8 @@ namespace UnityEngine
                 });
             }
             if (Settings.TryGetValue(methodName, out var value) && value != null)
-                return (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
+                return typeof(T) == typeof(byte[]) ? (T)(object)System.Text.Encoding.UTF8.GetBytes(value)
+                    : (T)Convert.ChangeType(value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
             return default(T);
         }
     }

@@ -123,7 +123,7 @@ namespace UnityEngine
         {
             foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
                 foreach (var t in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                    if (t != null && GetComponent(t) == null) AddComponent(t);
+                    if (t != null && !t.IsAssignableFrom(componentType) && GetComponent(t) == null) AddComponent(t);
             if (typeof(Transform).IsAssignableFrom(componentType) && m_Components.Count > 0)
             {
                 if (componentType == typeof(RectTransform) && !(m_Components[0] is RectTransform))

@@ -53,7 +53,7 @@ namespace UnityEngine
         static readonly HashSet<Behaviour> s_Enabled = new HashSet<Behaviour>();
         static readonly List<KeyValuePair<float, Object>> s_ToDestroy = new List<KeyValuePair<float, Object>>();
         static readonly List<Action> s_NextFrame = new List<Action>();
-        static readonly Dictionary<string, MethodInfo> s_Methods = new Dictionary<string, MethodInfo>();
+        static readonly Dictionary<(Type, string), MethodInfo> s_Methods = new Dictionary<(Type, string), MethodInfo>();
 
         internal static IEnumerable<GameObject> AllGameObjects() { return s_Objects.Where(g => g).ToList(); }
         internal static void Register(GameObject go) { s_Objects.Add(go); }
@@ -115,7 +115,7 @@ namespace UnityEngine
 
         internal static MethodInfo FindMethod(Type type, string name, object arg)
         {
-            string key = type.FullName + ":" + name + ":" + (arg == null ? "" : arg.GetType().Name);
+            var key = (type, name + ":" + (arg == null ? "" : arg.GetType().Name));
             if (s_Methods.TryGetValue(key, out var m)) return m;
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             for (var t = type; t != null && m == null; t = t.BaseType)
@@ -180,7 +180,10 @@ namespace UnityEngine
             if (obj is GameObject go)
             {
                 foreach (Transform child in go.transform) DestroyNow(child.gameObject);
-                foreach (var c in go.m_Components.ToList()) DestroyComponent(c);
+                // Every OnDestroy runs before any sibling component counts as destroyed, as in the engine.
+                var components = go.m_Components.ToList();
+                foreach (var c in components) DestroyComponent(c, false);
+                foreach (var c in components) c.m_Destroyed = true;
                 if (go.transform.parent != null) go.transform.parent.m_Children.Remove(go.transform);
                 go.m_Destroyed = true;
                 s_Objects.Remove(go);
@@ -194,7 +197,7 @@ namespace UnityEngine
             else if (obj != null) obj.m_Destroyed = true;
         }
 
-        static void DestroyComponent(Component c)
+        static void DestroyComponent(Component c, bool mark = true)
         {
             if (c.m_Destroyed) return;
             if (c is Behaviour b) Deactivate(b);
@@ -204,7 +207,7 @@ namespace UnityEngine
                 if (s_Awoken.Contains(mb)) Send(mb, "OnDestroy");
             }
             s_Awoken.Remove(c); s_Started.Remove(c);
-            c.m_Destroyed = true;
+            if (mark) c.m_Destroyed = true;
         }
 
         // ---- coroutines ----
