@@ -109,8 +109,10 @@ public class EffectTests
         var trail = Child(go, "trail").AddComponent<TrailRenderer>();
         var local = Child(go, "local").AddComponent<ParticleSystem>();
         var hierarchy = Child(go, "hierarchy").AddComponent<ParticleSystem>();
-        var main = hierarchy.main;
-        main.scalingMode = ParticleSystemScalingMode.Hierarchy;
+        var localMain = local.main;
+        localMain.scalingMode = ParticleSystemScalingMode.Local;
+        var hierarchyMain = hierarchy.main;
+        hierarchyMain.scalingMode = ParticleSystemScalingMode.Hierarchy;
         Add<EffectMoveScale>(go, c => { c.minScale = 1f; c.maxScale = 2f; c.scaleSpeed = 1f; });
         FrameLoop.Tick(0.5f);
         Assert.Equal(1.5f, go.transform.localScale.x, 4);
@@ -366,7 +368,7 @@ public class EffectTests
         go.transform.position = new Vector3(5f, 0f, 0f);
         FrameLoop.Tick(0.02f);
         Near(new Vector3(5f, 0f, 0f), line.GetPosition(0));
-        Assert.True((line.GetPosition(1) - line.GetPosition(0)).magnitude <= 0.5f + 0.2f); // pulled along, held near limitMax
+        Assert.InRange((line.GetPosition(1) - line.GetPosition(0)).magnitude, 0.4f, 0.5f); // pulled along within limitMax
         Tick(300, 0.02f);
         Near(new Vector3(5f, -0.1f, 0f), line.GetPosition(1), 0.01f);
         Near(new Vector3(5f, -0.15f, 0f), line.GetPosition(2), 0.01f);
