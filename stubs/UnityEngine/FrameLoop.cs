@@ -77,6 +77,7 @@ namespace UnityEngine
             Time.deltaTime = deltaTime * Time.timeScale;
             Time.time += Time.deltaTime;
             Time.frameCount++;
+            WWW.NextFrame();
             var actions = s_NextFrame.ToList(); s_NextFrame.Clear();
             foreach (var a in actions) Safe(a);
             var behaviours = s_Objects.Where(g => g && g.activeInHierarchy).SelectMany(g => g.m_Components).OfType<MonoBehaviour>().ToList();
