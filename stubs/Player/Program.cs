@@ -2,7 +2,7 @@
 // persistent data path, serves the resource server stand-in, creates the boot GameObject, adds the boot
 // component (GameLauncher, or GameStarter when named) and runs frames until Application.Quit or a limit.
 //   Player [GameLauncher|GameStarter] [--data DIR] [--persistent DIR] [--cdn DIR] [--port N]
-//          [--frames N] [--seconds N] [--sdk key=value]...
+//          [--frames N] [--seconds N] [--width N] [--height N] [--sdk key=value]...
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -22,6 +22,8 @@ public static class Program
             { "port", "8765" },
             { "frames", "100000" },
             { "seconds", "120" },
+            { "width", "1280" },
+            { "height", "720" },
         };
         SdkStandIn.Settings["getFNGid"] = "1";
         SdkStandIn.Settings["getFNChannel"] = "official";
@@ -40,6 +42,8 @@ public static class Program
         Application.dataPath = Path.GetFullPath(settings["data"]);
         Application.persistentDataPath = Path.GetFullPath(settings["persistent"]);
         Directory.CreateDirectory(Application.persistentDataPath);
+        Screen.width = int.Parse(settings["width"]);
+        Screen.height = int.Parse(settings["height"]);
 
         using (new ResServer(settings["cdn"], int.Parse(settings["port"])))
         {
