@@ -1,7 +1,5 @@
 using System;
 using System.Reflection;
-using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
 using BloomProNS;
 using DalvoLix;
 using DragonBones;
@@ -16,17 +14,14 @@ public class LibraryPiecesTests
 {
     static readonly Assembly Game = typeof(BuildArmaturePackage).Assembly;
 
-    /// <summary>
-    /// An instance of one of the internal abstract DragonBones states, through an empty subclass
-    /// (as the runtime's own concrete states derive from them).
-    /// </summary>
+    // The internal abstract DragonBones states, as the runtime's own concrete states derive from them.
+    class BoneState : BoneTimelineState { }
+    class SlotState : SlotTimelineState { }
+    class ConstraintState : ConstraintTimelineState { }
+
     static BaseObject State(string name)
     {
-        var ab = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("States" + name), AssemblyBuilderAccess.Run);
-        ab.SetCustomAttribute(new CustomAttributeBuilder(typeof(IgnoresAccessChecksToAttribute).GetConstructors()[0], new object[] { Game.GetName().Name }));
-        var tb = ab.DefineDynamicModule("m").DefineType(name + "Impl", TypeAttributes.Public, Game.GetType("DragonBones." + name));
-        tb.DefineDefaultConstructor(MethodAttributes.Public);
-        return (BaseObject)Activator.CreateInstance(tb.CreateType());
+        return name == "BoneTimelineState" ? new BoneState() : name == "SlotTimelineState" ? (BaseObject)new SlotState() : new ConstraintState();
     }
 
     static object Field(object o, string name) { return o.GetType().GetField(name).GetValue(o); }
@@ -35,17 +30,14 @@ public class LibraryPiecesTests
     [Fact]
     public void D1_BoneTimelineState_BlendWeighsTheResultIntoTheAnimationPose()
     {
-        var state = State("BoneTimelineState");
         var bone = new Bone();
         var pose = new BonePose();
         var anim = new DragonBones.AnimationState();
-        Field(state, "bone", bone);
-        Field(state, "bonePose", pose);
-        Field(state, "_animationState", anim);
+        var state = new BoneState { bone = bone, bonePose = pose, _animationState = anim };
         pose.result.x = 10f;
         pose.result.rotation = 1f;
         pose.result.scaleX = 2f;
-        Action<int> blend = s => state.GetType().GetMethod("Blend").Invoke(state, new object[] { s });
+        Action<int> blend = state.Blend;
 
         bone._blendState.blendWeight = 0.5f;
         blend(1);
@@ -153,13 +145,3 @@ public class LibraryPiecesTests
     }
 }
 
-namespace System.Runtime.CompilerServices
-{
-    /// <summary>Lets the emitted subclasses derive from the internal DragonBones states.</summary>
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    public sealed class IgnoresAccessChecksToAttribute : Attribute
-    {
-        public IgnoresAccessChecksToAttribute(string assemblyName) { AssemblyName = assemblyName; }
-        public string AssemblyName { get; }
-    }
-}
