@@ -10,36 +10,21 @@ using System.Reflection;
 namespace UnityEngine
 {
     public class YieldInstruction { }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
     public sealed class WaitForSeconds : YieldInstruction
     {
         internal readonly float m_Seconds;
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-        public object Current { get { return null; } }
-        public bool MoveNext() { return keepWaiting; }
-        public void Reset() { }
-    }
     public class AsyncOperation : YieldInstruction
     {
         public virtual bool isDone { get; internal set; } = true;
         public virtual float progress { get { return isDone ? 1f : 0f; } }
-        public int priority { get; set; }
-        public bool allowSceneActivation { get; set; } = true;
     }
 
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get { return deltaTime; } }
         public static float time { get; internal set; }
-        public static float unscaledTime { get { return time; } }
-        public static float timeSinceLevelLoad { get { return time; } }
-        public static float timeScale { get; set; } = 1f;
-        public static int frameCount { get; internal set; }
         internal static readonly Stopwatch s_Clock = Stopwatch.StartNew();
         public static float realtimeSinceStartup { get { return (float)s_Clock.Elapsed.TotalSeconds; } }
     }
@@ -67,16 +52,15 @@ namespace UnityEngine
             foreach (var go in s_Objects.ToList()) if (go) DestroyNow(go);
             s_Objects.Clear(); s_Coroutines.Clear(); s_Awoken.Clear(); s_Started.Clear(); s_Enabled.Clear();
             s_ToDestroy.Clear(); s_NextFrame.Clear();
-            Time.time = 0f; Time.deltaTime = 0f; Time.frameCount = 0;
+            Time.time = 0f; Time.deltaTime = 0f;
             Application.isQuitRequested = false;
         }
 
         /// <summary>One frame: Start, Update, coroutines, LateUpdate, then the destroys that are due.</summary>
         public static void Tick(float deltaTime)
         {
-            Time.deltaTime = deltaTime * Time.timeScale;
-            Time.time += Time.deltaTime;
-            Time.frameCount++;
+            Time.deltaTime = deltaTime;
+            Time.time += deltaTime;
             WWW.NextFrame();
             var actions = s_NextFrame.ToList(); s_NextFrame.Clear();
             foreach (var a in actions) Safe(a);

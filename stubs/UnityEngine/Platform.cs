@@ -9,7 +9,6 @@ using System.Linq;
 namespace UnityEngine
 {
     public enum LogType { Error, Assert, Warning, Log, Exception }
-    public enum RuntimePlatform { WindowsEditor = 7, Android = 11, IPhonePlayer = 8, LinuxPlayer = 13 }
 
     public static class Application
     {
@@ -19,14 +18,8 @@ namespace UnityEngine
         /// <summary>The app package folder (the host sets it); jar:file://dataPath!/assets/... reads inside it.</summary>
         public static string dataPath { get; set; } = Path.Combine(Directory.GetCurrentDirectory(), "app");
         public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "persistent");
-        public static string streamingAssetsPath { get { return "jar:file://" + dataPath + "!/assets"; } }
         public static bool isPlaying { get { return true; } }
-        public static bool isEditor { get { return false; } }
-        public static bool isMobilePlatform { get { return true; } }
-        public static RuntimePlatform platform { get { return RuntimePlatform.Android; } }
         public static bool runInBackground { get; set; }
-        public static int targetFrameRate { get; set; } = -1;
-        public static string version { get; set; } = "1.0";
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
         /// <summary>Set by Quit; the host's frame loop stops when it is true.</summary>
         public static bool isQuitRequested { get; internal set; }
@@ -56,7 +49,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1280;
         public static int height { get; set; } = 720;
-        public static float dpi { get; set; } = 160f;
         public static int sleepTimeout { get; set; }
         public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
     }
@@ -64,22 +56,13 @@ namespace UnityEngine
     public static class Input
     {
         static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
 
-        public static Vector3 mousePosition { get; set; }
-        public static int touchCount { get { return 0; } }
-
-        /// <summary>The host presses a key: GetKeyDown this frame, GetKey until ReleaseKey.</summary>
-        public static void PressKey(KeyCode key) { s_Down.Add(key); s_Held.Add(key); }
         /// <summary>The host releases a key: GetKeyUp is true for the rest of this frame.</summary>
-        public static void ReleaseKey(KeyCode key) { s_Held.Remove(key); s_Up.Add(key); }
+        public static void ReleaseKey(KeyCode key) { s_Up.Add(key); }
 
-        public static bool GetKey(KeyCode key) { return s_Held.Contains(key); }
-        public static bool GetKeyDown(KeyCode key) { return s_Down.Contains(key); }
         public static bool GetKeyUp(KeyCode key) { return s_Up.Contains(key); }
 
-        internal static void EndFrame() { s_Up.Clear(); s_Down.Clear(); }
+        internal static void EndFrame() { s_Up.Clear(); }
     }
 
     public static class Debug
@@ -94,17 +77,9 @@ namespace UnityEngine
         }
 
         public static void Log(object message) { Write(LogType.Log, message); }
-        public static void Log(object message, Object context) { Write(LogType.Log, message); }
-        public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
         public static void LogWarning(object message) { Write(LogType.Warning, message); }
-        public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
-        public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, string.Format(format, args)); }
         public static void LogError(object message) { Write(LogType.Error, message); }
-        public static void LogError(object message, Object context) { Write(LogType.Error, message); }
-        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
         public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration = 0f) { }
     }
 
     /// <summary>Kept in memory and written to persistentDataPath/playerprefs.txt by Save (and by Quit).</summary>
@@ -144,9 +119,6 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue = 0) { var v = Get(key, 'i'); return v == null ? defaultValue : int.Parse(v, CultureInfo.InvariantCulture); }
         public static float GetFloat(string key, float defaultValue = 0f) { var v = Get(key, 'f'); return v == null ? defaultValue : float.Parse(v, CultureInfo.InvariantCulture); }
         public static string GetString(string key, string defaultValue = "") { return Get(key, 's') ?? defaultValue; }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static void DeleteKey(string key) { Values.Remove(key); }
-        public static void DeleteAll() { Values.Clear(); }
 
         public static void Save()
         {
@@ -159,19 +131,16 @@ namespace UnityEngine
     public class TextAsset : Object
     {
         readonly byte[] m_Bytes;
-        public TextAsset() : this(string.Empty) { }
         public TextAsset(string text) { m_Bytes = System.Text.Encoding.UTF8.GetBytes(text); }
         internal TextAsset(string name, byte[] bytes) { this.name = name; m_Bytes = bytes; }
         public byte[] bytes { get { return m_Bytes; } }
         public string text { get { return WWW.DecodeText(m_Bytes); } }
-        public override string ToString() { return text; }
     }
 
     /// <summary>Loads from the Resources folder of the app package (dataPath/assets/Resources).</summary>
     public static class Resources
     {
         public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
-        public static Object Load(string path) { return Load(path, typeof(TextAsset)); }
         public static Object Load(string path, Type systemTypeInstance)
         {
             string dir = Path.Combine(Application.dataPath, "assets", "Resources", Path.GetDirectoryName(path) ?? "");
@@ -180,7 +149,5 @@ namespace UnityEngine
             if (file == null || !systemTypeInstance.IsAssignableFrom(typeof(TextAsset))) return null;
             return new TextAsset(Path.GetFileName(path), File.ReadAllBytes(file));
         }
-        public static void UnloadAsset(Object assetToUnload) { }
-        public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
     }
 }
