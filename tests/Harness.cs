@@ -39,9 +39,6 @@ public sealed class Harness : IDisposable
         Application.logMessageReceived += onLog;
         if (serve) Server = ResServer.OnFreePort(Cdn);
         WriteAppConfig(null);
-        SdkStandIn.Settings["getFNGid"] = "1";
-        SdkStandIn.Settings["getFNChannel"] = "official";
-        SdkStandIn.Settings["getPlatformName"] = "default";
     }
 
     /// <summary>Packs appconfig.txt (with the server's port, and the given changes) into appconfig.ab.</summary>
@@ -62,11 +59,18 @@ public sealed class Harness : IDisposable
             w.Write(string.Join("\n", lines));
     }
 
-    /// <summary>Adds the boot component and ticks frames until Application.Quit, done() or the limit.</summary>
-    public GameObject Boot(string component = "GameLauncher", Func<bool> done = null, int maxFrames = 3000)
+    /// <summary>Creates the boot GameObject with its boot component, as the host does.</summary>
+    public static GameObject Launch(string component = "GameLauncher")
     {
         var go = new GameObject(component);
         go.AddComponent(typeof(GameLauncher).Assembly.GetType(component));
+        return go;
+    }
+
+    /// <summary>Launches and ticks frames until Application.Quit, done() or the limit.</summary>
+    public GameObject Boot(string component = "GameLauncher", Func<bool> done = null, int maxFrames = 3000)
+    {
+        var go = Launch(component);
         Run(done, maxFrames);
         return go;
     }
@@ -92,6 +96,9 @@ public sealed class Harness : IDisposable
         foreach (var kv in s_Initial)
             kv.Key.SetValue(null, kv.Value);
         SdkStandIn.Settings.Clear();
+        SdkStandIn.Settings["getFNGid"] = "1";
+        SdkStandIn.Settings["getFNChannel"] = "official";
+        SdkStandIn.Settings["getPlatformName"] = "default";
         SdkStandIn.Calls.Clear();
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
     }

@@ -29,20 +29,10 @@ public class LauncherTests
 
     // ---- helpers ----
 
-    static GameObject Launch(string boot = "GameLauncher")
-    {
-        var go = new GameObject(boot);
-        go.AddComponent(typeof(GameLauncher).Assembly.GetType(boot));
-        return go;
-    }
-
     /// <summary>Starts the next run of the app on the same persistent folder and server.</summary>
     static void Reboot(Harness h)
     {
         Harness.ResetStatics();
-        SdkStandIn.Settings["getFNGid"] = "1";
-        SdkStandIn.Settings["getFNChannel"] = "official";
-        SdkStandIn.Settings["getPlatformName"] = "default";
         lock (h.Log) h.Log.Clear();
     }
 
@@ -141,7 +131,7 @@ public class LauncherTests
             Write(Cached(h, "appconfigs/ResList.txt"), "#resNum:1,resVersion:1,gameResVer:1.0.0.1\nconfig/gone.txt|aa|1\nconfig/notice.txt|bb|3");
             Write(Cached(h, "config/notice.txt"), "old");
 
-            Launch(boot);
+            Harness.Launch(boot);
             h.Run(() => h.Logged("下载ResList文件"));
             string list = File.ReadAllText(Cached(h, "appconfigs/ResList.txt"));
             Assert.DoesNotContain("gone.txt", list);
@@ -165,7 +155,7 @@ public class LauncherTests
         {
             h.WriteAppConfig(new Dictionary<string, string> { { "ResCdnUrl_stable", "http://cdnres.example.invalid/cdnconfig_r" }, { "CdnDomainBackup", h.Server.Url } });
             File.Move(VersionList(h), VersionList(h) + ".bak");
-            Launch();
+            Harness.Launch();
             h.Run(() => AlertShows(string.Format(PluginLangConst.Network_exception, "1002")));
             Assert.True(h.Logged("[1]: begin download (http://cdnres.example.invalid/"));
             Assert.True(h.Logged("[2]: begin download (http://cdnres.example.invalid/"));
@@ -189,7 +179,7 @@ public class LauncherTests
         using (var h = new Harness())
         {
             File.Delete(VersionList(h));
-            Launch();
+            Harness.Launch();
             h.Run(() => AlertShows("1002"));
             Press("Cancel");
             Assert.True(Application.isQuitRequested);
@@ -205,7 +195,7 @@ public class LauncherTests
             string file = ServerFile(h, "config/settings.txt");
             byte[] good = File.ReadAllBytes(file);
             File.WriteAllBytes(file, good.Reverse().ToArray());
-            Launch();
+            Harness.Launch();
             h.Run(() => AlertShows(PluginLangConst.Res_Verify_Fail));
             Assert.Contains(SdkStandIn.Calls, c => c.StartsWith("reportAPM " + UpdateAPMSender.ERROR_UPDATE_MD5));
             Assert.False(File.Exists(Cached(h, "config/settings.txt")));
@@ -247,7 +237,7 @@ public class LauncherTests
         using (var h = new Harness())
         {
             SdkStandIn.Settings["initFail"] = "true";
-            Launch(boot);
+            Harness.Launch(boot);
             h.Run(() => AlertShows(PluginLangConst.SdkInitFailure), 100);
             Assert.Equal(PluginLangConst.Exit_Tryagain, TextOf("Alert/OK/Text"));
             Press("OK");
@@ -264,7 +254,7 @@ public class LauncherTests
     {
         using (var h = new Harness())
         {
-            var go = Launch(boot);
+            var go = Harness.Launch(boot);
             h.Run(() => h.Logged("下载ResList并写入到本地成功"));
             go.SendMessage("AppNeedUpdate", "2.0");
             h.Run(null, 200);
@@ -281,7 +271,7 @@ public class LauncherTests
     {
         using (var h = new Harness(serve: false))
         {
-            var go = Launch(boot);
+            var go = Harness.Launch(boot);
             go.SendMessage("FnSdkCheckVersionFailure", "a");
             go.SendMessage("FnSdkLoadError", "b");
             go.SendMessage("FnSdkAPKResolvedError", "c");
@@ -302,7 +292,7 @@ public class LauncherTests
         using (var h = new Harness())
         {
             h.WriteAppConfig(new Dictionary<string, string> { { "WarnInfo", "Age 16+" }, { "Qualifications", "ISBN 1" } });
-            var updater = Launch().GetComponent<GameUpdater>();
+            var updater = Harness.Launch().GetComponent<GameUpdater>();
             h.Run(() => updater.state == GameUpdaterState.DOWNLOAD_FILE_ITEM);
             FrameLoop.Tick(Dt);
             Assert.Equal(string.Format(PluginLangConst.Update_File_Pro, 0, 2), TextOf("UpdateUI/NormalLoding/mainTitle"));
