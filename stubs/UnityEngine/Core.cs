@@ -108,6 +108,7 @@ namespace UnityEngine
             c.m_GameObject = this;
             m_Components.Add(c);
             FrameLoop.ComponentAdded(c);
+            (c as Canvas)?.Layout();
             return c;
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the engine's player loop: the host (stubs/Player or a test) calls FrameLoop.Tick once a
-// frame; it advances Time, sends the MonoBehaviour messages, resumes coroutines and destroys objects.
+// frame; it advances Time, lays out the root canvases, sends the MonoBehaviour messages, resumes
+// coroutines and destroys objects.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -64,6 +65,7 @@ namespace UnityEngine
             WWW.NextFrame();
             var actions = s_NextFrame.ToList(); s_NextFrame.Clear();
             foreach (var a in actions) Safe(a);
+            foreach (var c in s_Objects.Where(g => g).SelectMany(g => g.GetComponents<Canvas>())) c.Layout();
             var behaviours = s_Objects.Where(g => g && g.activeInHierarchy).SelectMany(g => g.m_Components).OfType<MonoBehaviour>().ToList();
             foreach (var b in behaviours)
                 if (b && b.isActiveAndEnabled && s_Awoken.Contains(b) && s_Started.Add(b)) Send(b, "Start");

@@ -1,4 +1,4 @@
-// Stand-in for the engine's Canvas (values kept), CanvasScaler (computes the canvas scale factor from Screen) and RectTransformUtility (screen point to rect-local point).
+// Stand-in for the engine's Canvas (values kept; a root screen-space canvas sized from Screen and scaleFactor), CanvasScaler (computes the canvas scale factor from Screen) and RectTransformUtility (screen point to rect-local point).
 using UnityEngine.EventSystems;
 
 namespace UnityEngine
@@ -14,8 +14,22 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
         public string sortingLayerName { get; set; } = "Default";
         public int sortingLayerID { get; set; }
-        public float scaleFactor { get; set; } = 1f;
+        float m_ScaleFactor = 1f;
+        public float scaleFactor { get { return m_ScaleFactor; } set { m_ScaleFactor = value; Layout(); } }
         public float referencePixelsPerUnit { get; set; } = 100f;
+
+        /// <summary>
+        /// A root canvas outside world space covers the screen, as the engine lays it out: its rect
+        /// is the screen size over scaleFactor, its scale scaleFactor. Runs when the canvas is
+        /// added, when scaleFactor is set and at the start of every frame (a new screen size).
+        /// </summary>
+        internal void Layout()
+        {
+            if (!isRootCanvas || renderMode == RenderMode.WorldSpace) return;
+            var rt = (RectTransform)transform;
+            rt.sizeDelta = new Vector2(Screen.width, Screen.height) / m_ScaleFactor;
+            rt.localScale = new Vector3(m_ScaleFactor, m_ScaleFactor, m_ScaleFactor);
+        }
 
         /// <summary>True when no Canvas sits above this one.</summary>
         public bool isRootCanvas
