@@ -351,12 +351,12 @@ public class VersionCode
         int ver = v0.main * 1000 + v0.sub * 100 + v0.tiny * 10 + v0.atomic;
         ver += v1;
         string l = Convert.ToString(ver);
-        if (ver < 1000)
+        while (l.Length < 4)
         {
             //修正前面的0
             l = "0" + l;
         }
-        return Create(l[0] + "." + l[1] + "." + l[2] + "." + l[3]);
+        return Create(l.Substring(0, l.Length - 3) + "." + l[l.Length - 3] + "." + l[l.Length - 2] + "." + l[l.Length - 1]);
     }
 
     public override int GetHashCode()

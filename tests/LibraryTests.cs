@@ -277,6 +277,8 @@ public class LibraryTests
 
         Assert.Equal("1.1.0.0", (VersionCode.Create("1.0.9.9") + 1).ToString());
         Assert.Equal("0.1.2.4", (VersionCode.Create("0.1.2.3") + 1).ToString());
+        Assert.Equal("0.0.0.6", (VersionCode.Create("0.0.0.5") + 1).ToString());
+        Assert.Equal("10.0.0.0", (VersionCode.Create("9.9.9.9") + 1).ToString());
     }
 
     [Fact]
