@@ -6,10 +6,10 @@ public class AutoScreenSize : MonoBehaviour
     // Use this for initialization
     void Awake()
     {
-        // Ratio to a 1280x720 reference, using the display resolution. For example, 1920x1080
+        // Ratio to a 1280x720 reference, using the game view resolution. For example, 1920x1080
         // gives 1.5 on each axis.
-        float factorW = 1f * Screen.currentResolution.width / 1280;
-        float factorH = 1f * Screen.currentResolution.height / 720;
+        float factorW = 1f * Screen.width / 1280;
+        float factorH = 1f * Screen.height / 720;
 
         this.transform.localScale = new Vector3(this.transform.localScale.x * factorW, this.transform.localScale.y * factorH, 1.0f);
     }
