@@ -62,5 +62,6 @@ public class GUIChangeSpriteImage : Image
         // divides by zero and negative indexes are not wrapped.
         if (index >= mSprites.Count) index = index % mSprites.Count;
         sprite = mSprites[index];
+        mSpriteName = (mSpriteNames != null && index < mSpriteNames.Count) ? mSpriteNames[index] : null;
     }
 }
