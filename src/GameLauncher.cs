@@ -640,6 +640,10 @@ public class GameLauncher : MonoBehaviour
     {
         fnsdkInitFailed = true;
         ApplicationConfig.SendNPlayerLog(2,msg);
+        if (baseUILoaded)
+        {
+            HandlerSDKInitFailed();
+        }
     }
 
     public void AppNeedUpdate(string param)

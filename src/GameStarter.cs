@@ -643,6 +643,8 @@ public class GameStarter : MonoBehaviour
         isSdkInitFailed = true;
 
         ApplicationConfig.SendNPlayerLog(2, msg);
+        if (isResCheckFinished)
+            SdkInitFailed();
     }
 
     public void AppNeedUpdate(string param)

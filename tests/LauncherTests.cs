@@ -230,14 +230,23 @@ public class LauncherTests
     }
 
     [Theory]
-    [InlineData("GameLauncher")]
-    [InlineData("GameStarter")]
-    public void P6_SdkInitFailed_AlertButtonRestartsApp(string boot)
+    [InlineData("GameLauncher", false)]
+    [InlineData("GameStarter", false)]
+    [InlineData("GameLauncher", true)]
+    [InlineData("GameStarter", true)]
+    public void P6_SdkInitFailed_AlertButtonRestartsApp(string boot, bool afterUiLoaded)
     {
         using (var h = new Harness())
         {
             SdkStandIn.Settings["initFail"] = "true";
-            Harness.Launch(boot);
+            var go = Harness.Launch(boot);
+            if (afterUiLoaded)
+            {
+                go.name = "Silent";   // the SDK's answer finds no object, so the failure is sent once the UI shows
+                h.Run(() => Ui("UpdateUI/NormalLoding/mainTitle") != null && TextOf("UpdateUI/NormalLoding/mainTitle") == PluginLangConst.SdkInit, 200);
+                Assert.False(AlertShows(PluginLangConst.SdkInitFailure));
+                go.SendMessage("FnSdkInitFailed", "init failed");
+            }
             h.Run(() => AlertShows(PluginLangConst.SdkInitFailure), 100);
             Assert.Equal(PluginLangConst.Exit_Tryagain, TextOf("Alert/OK/Text"));
             Press("OK");
