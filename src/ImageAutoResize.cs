@@ -48,10 +48,11 @@ public class ImageAutoResize : MonoBehaviour
             rect.localScale = Vector3.one;
 
             // 2.再 进行计算自适配
-            if (ratio > 1)//宽图
+            if (ratio > maxRatio)//宽图
             {
-                // For a wide image only the width is bound. For example, 1600x900 scales by 0.5 to
-                // 800x450. Square images take the portrait branch.
+                // For an image wider than the max box's ratio only the width is bound. For example,
+                // 1600x900 scales by 0.5 to 800x450. Other images, square ones too, take the
+                // portrait branch.
                 if (srcWidth > maxWidth || srcWidth < minWidth)
                 {
                     float scale = Mathf.Clamp(srcWidth, minWidth, maxWidth) / srcWidth;
