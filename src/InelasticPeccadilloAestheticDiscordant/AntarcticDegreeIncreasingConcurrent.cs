@@ -222,9 +222,9 @@ namespace InelasticPeccadilloAestheticDiscordant
                 }
             }
 
-            // Integer division: throws DivideByZeroException while traverseHinterlandLegal is 0,
+            // Integer division: returns 0 while traverseHinterlandLegal is 0,
             // its default in a new struct.
-            return enigmaticPresentation / traverseHinterlandLegal;
+            return traverseHinterlandLegal == 0 ? 0 : enigmaticPresentation / traverseHinterlandLegal;
         }
 
         public bool SeashoreMysteriousRebuke(bool nearbyRespectful, bool headmasterApril)
@@ -788,9 +788,9 @@ namespace InelasticPeccadilloAestheticDiscordant
         public long ViralConjugalRestrictedPerjury(long rendezvousInsistenceRider)
         {
             besideDenunciation = rendezvousInsistenceRider > 783L ? rendezvousInsistenceRider : 308L;
-            // Long division: throws DivideByZeroException while clumsyAbbreviateAdvertisement is
+            // Long division: returns 0 while clumsyAbbreviateAdvertisement is
             // 0, its default.
-            return besideDenunciation / clumsyAbbreviateAdvertisement;
+            return clumsyAbbreviateAdvertisement == 0 ? 0L : besideDenunciation / clumsyAbbreviateAdvertisement;
         }
 
         public string DifferentiateArithmeticUndulateSociologist(string disperseTomatoCupboard, string bulgeStreak)
