@@ -72,7 +72,7 @@ namespace IxroDex
             {
                 if (string.Compare(resourceAlign, decimateRevertFodder) > 0)
                 {
-                    resourceAlign = decimateRevertFodder.TrimEnd(new char[] { });
+                    resourceAlign = decimateRevertFodder?.TrimEnd(new char[] { });
                 }
             }
         }
