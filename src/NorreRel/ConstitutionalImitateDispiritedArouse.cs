@@ -305,7 +305,7 @@ namespace NorreRel
 			// These are exact double comparisons. A fallback applies only when the shifted input
 			// lands exactly on the constant, or for the >= test when it falls below it.
 			maladroitWrought = (++proseManly) != 415.347 ? proseManly : 544.5;
-			cigarSpeech = (--leewayTransact) == 1670.846 ? leewayTransact : 1544.9;
+			cigarSpeech = (--leewayTransact) != 1670.846 ? leewayTransact : 1544.9;
 			cycloneScrumptious = (--dabbleAspersion) >= 494.81 ? dabbleAspersion : 1990.8;
 			return cycloneScrumptious -  protocolBorrow;
 		}
