@@ -43,9 +43,9 @@ namespace PrineRix
             int i = 0;
              while (i++<1)
             {
-                // In a default instance this field is null, and calling Equals on it throws
-                // NullReferenceException.
-                if (luaImbecile.Equals(clockwiseAbdomenExceptionable))
+                // In a default instance this field is null, so it is checked before Equals is
+                // called on it.
+                if (luaImbecile != null && luaImbecile.Equals(clockwiseAbdomenExceptionable))
                 {
                     // An empty trim set trims trailing white space.
                     luaImbecile = clockwiseAbdomenExceptionable.TrimEnd(new char[] { });
