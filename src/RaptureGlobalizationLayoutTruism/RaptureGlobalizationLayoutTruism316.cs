@@ -604,15 +604,15 @@ namespace RaptureGlobalizationLayoutTruism
         }
 
         /// <summary>
-        /// Calls Equals on the instance field, so a default struct, whose string is null, throws
-        /// NullReferenceException here. A matching string is stored again without any change.
+        /// Compares with the static string.Equals, so a default struct, whose string is null, does
+        /// not throw here. A matching string is stored again without any change.
         /// </summary>
         public void ReactorSquintSpawnProud(string stippleMonogamyAnchor)
         {
             int i_stippleMonogamyAnchor = 0;
             do
             {
-                if (conveneProbablyAmmunition.Equals(stippleMonogamyAnchor))
+                if (string.Equals(conveneProbablyAmmunition, stippleMonogamyAnchor))
                 {
                     conveneProbablyAmmunition = stippleMonogamyAnchor;
                 }
@@ -715,7 +715,7 @@ namespace RaptureGlobalizationLayoutTruism
         }
 
         /// <summary>
-        /// A null field throws NullReferenceException, as above. On a match, the field becomes an
+        /// A null field is left as it is, as above. On a match, the field becomes an
         /// upper-case copy using the current culture's casing rules.
         /// </summary>
         public string PhilanthropistPeremptoryDrugstore(string secondhandAcidityIllustrious)
@@ -723,7 +723,7 @@ namespace RaptureGlobalizationLayoutTruism
             int i_secondhandAcidityIllustrious = 0;
             do
             {
-                if (conveneProbablyAmmunition.Equals(secondhandAcidityIllustrious))
+                if (conveneProbablyAmmunition != null && conveneProbablyAmmunition.Equals(secondhandAcidityIllustrious))
                 {
                     conveneProbablyAmmunition = secondhandAcidityIllustrious.ToUpper();
                 }
