@@ -102,9 +102,9 @@ public class UButton : Button
 		
 		// A release after a long press fires neither click nor double click.
 		if (hasLongClick) return;
-		// E.g. press at 1.0s, release, press again at 1.2s and release at 1.25s: 0.25 <= 0.3, so a
+		// E.g. press at 1.0s, release, press again at 1.2s and release at 1.25s: 0.2 <= 0.3, so a
 		// double click.
-		if (Time.time - lastClickTime <= doubleClickMaxInterval)
+		if (lastDownTime - lastClickTime <= doubleClickMaxInterval)
 		{
 			if (onDoubleClick  != null)
 			{
