@@ -22,7 +22,7 @@ public class UIPolygon : Image
     /// </summary>
     public override bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera)
     {
-        var v = eventCamera.ScreenToWorldPoint(screenPoint);
+        var v = eventCamera != null ? eventCamera.ScreenToWorldPoint(screenPoint) : (Vector3)screenPoint;
         return polygon.OverlapPoint(v);
     }
     
