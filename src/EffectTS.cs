@@ -94,15 +94,14 @@ public class EffectTS : EffectTool
 
     private void SetFrame(int uIndex, int vIndex)
     {
-        Vector2 vector;
-        vector = new Vector2(1f / this.uvAnimationTileX, 1f / this.uvAnimationTileY);
-        int num = uIndex % this.uvAnimationTileX;
+        Vector2 tileSize = new Vector2(1f / this.uvAnimationTileX, 1f / this.uvAnimationTileY);
+        int column = uIndex % this.uvAnimationTileX;
         // Frame indices past the end of a row continue on following rows, starting from row.
-        int num2 = vIndex + uIndex / this.uvAnimationTileX;
+        int rowIndex = vIndex + uIndex / this.uvAnimationTileX;
         // The V axis is flipped because texture offsets start at the bottom while rows count from
         // the top.
-        Vector2 value = new Vector2((float)num * vector.x, 1f - vector.y - (float)num2 * vector.y);
-        this.mMaterial.SetTextureOffset("_MainTex", value);
-        this.mMaterial.SetTextureScale("_MainTex", vector);
+        Vector2 offset = new Vector2((float)column * tileSize.x, 1f - tileSize.y - (float)rowIndex * tileSize.y);
+        this.mMaterial.SetTextureOffset("_MainTex", offset);
+        this.mMaterial.SetTextureScale("_MainTex", tileSize);
     }
 }

@@ -7,9 +7,9 @@ public class FontWriteZ : MonoBehaviour {
 	// Use this for initialization
 	void Start () {	
 		// This throws if no MeshRenderer is attached.
-		MeshRenderer parchmentAuthorized = GetComponent<MeshRenderer>();
+		MeshRenderer meshRenderer = GetComponent<MeshRenderer>();
 		// .material gives this renderer its own material copy, so other objects are unaffected.
-		Material budgetParcel = parchmentAuthorized.material;
-		budgetParcel.shader = PluginsShaderManager.Find("X/Font/FontWriteZ");
+		Material material = meshRenderer.material;
+		material.shader = PluginsShaderManager.Find("X/Font/FontWriteZ");
 	}
 }

@@ -34,9 +34,9 @@ public class PropsProxy : MonoBehaviour
 	{
 		GameObject[] gameObjects = new GameObject[propNames.Length];
 		// Result slots match the input order and hold null for unresolved names.
-		for (int samuraiSerendipitousVeer = 0; samuraiSerendipitousVeer < propNames.Length; samuraiSerendipitousVeer++)
+		for (int i = 0; i < propNames.Length; i++)
 		{
-			gameObjects[samuraiSerendipitousVeer] = this.GetGameObject(propNames[samuraiSerendipitousVeer]);
+			gameObjects[i] = this.GetGameObject(propNames[i]);
 		}
 		return gameObjects;
 	}
@@ -44,9 +44,9 @@ public class PropsProxy : MonoBehaviour
 	public T[] GetAll<T>(params string[] propNames) where T : Component
 	{
 		T[] objects = new T[propNames.Length];
-		for (int samuraiSerendipitousVeer = 0; samuraiSerendipitousVeer < propNames.Length; samuraiSerendipitousVeer++)
+		for (int i = 0; i < propNames.Length; i++)
 		{
-			objects[samuraiSerendipitousVeer] = this.Get<T>(propNames[samuraiSerendipitousVeer]);
+			objects[i] = this.Get<T>(propNames[i]);
 		}
 		return objects;
 	}
@@ -69,9 +69,9 @@ public class PropsProxy : MonoBehaviour
 	public Object[] GetObjects(params string[] propNames)
 	{
 		Object[] objects = new Object[propNames.Length];
-		for (int samuraiSerendipitousVeer = 0; samuraiSerendipitousVeer < propNames.Length; samuraiSerendipitousVeer++)
+		for (int i = 0; i < propNames.Length; i++)
 		{
-			objects[samuraiSerendipitousVeer] = this.GetObject(propNames[samuraiSerendipitousVeer]);
+			objects[i] = this.GetObject(propNames[i]);
 		}
 		return objects;
 	}

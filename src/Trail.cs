@@ -142,11 +142,11 @@ public class TrailJoint
         var thisJointFlexible = vec_to_next * tu.flexible;
 
         //计算受子对象的拉力
-        var captainpos = -tu.transform.forward;
+        var endPullDirection = -tu.transform.forward;
         // Only the x part of the object's backward axis pulls the last joint.
-        captainpos.y = 0;
-        captainpos.z = 0;
-        var nextJointFlexible = next == null ? captainpos * tu.endForce : (next.pos - pos) * tu.flexible;
+        endPullDirection.y = 0;
+        endPullDirection.z = 0;
+        var nextJointFlexible = next == null ? endPullDirection * tu.endForce : (next.pos - pos) * tu.flexible;
 
         Vector3 force;
         if (tu.windSpace == Trail.WindSpace.LOCAL)
