@@ -8,7 +8,7 @@ public class AniUpDown : EffectTool {
 	Vector3 startPos;
 	float targetPos;
 	float originalPos;
-	bool moveUpFirst = false;
+	bool movingDown = false;
 
 	void Start () {
 		startPos = trans.position;
@@ -20,17 +20,17 @@ public class AniUpDown : EffectTool {
 	
 	// Update is called once per frame
 	void Update () {
-		if (!moveUpFirst) {
+		if (!movingDown) {
 			// Frequency is a speed in units per second, not cycles. Translate uses local space, so
 			// rotation can tilt the path, and overshoot past the limits goes uncorrected.
 			trans.Translate(Vector3.up*Time.deltaTime*Frequency);
 			if(trans.position.y>=targetPos){
-				moveUpFirst = true;
+				movingDown = true;
 			}
 		}else{
 			trans.Translate(-Vector3.up*Time.deltaTime*Frequency);
 			if(trans.position.y<=originalPos){
-				moveUpFirst = false;
+				movingDown = false;
 			}
 		}
 

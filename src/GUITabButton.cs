@@ -56,7 +56,7 @@ public class GUITabButton : Button
     /// Stays false until Awake has stored the original sprite, colour, width and position. Before
     /// that, the setter only records the value, and Awake applies it later.
     /// </summary>
-    private bool s_selected = false;
+    private bool _initialized = false;
 
     protected override void Awake()
     {
@@ -84,7 +84,7 @@ public class GUITabButton : Button
 
         _width = _rectTransform.sizeDelta.x;
         _anchoredPosition3D = _rectTransform.anchoredPosition;
-        s_selected = true;
+        _initialized = true;
         selected = _selected;
     }
 
@@ -97,7 +97,7 @@ public class GUITabButton : Button
         set
         {
             _selected = value;
-            if (s_selected)
+            if (_initialized)
             {
                 if (selectedSprite != null)
                 {

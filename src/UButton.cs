@@ -29,7 +29,7 @@ public class UButton : Button
 	private bool hasLongClick;
 	private bool isClick;
 
-	private float doubleClickMaxInterval = 0.3f,longPressInterval = 0.3f,lastDownTime,lastClickTime;
+	private float doubleClickMaxInterval = 0.3f,longPressInterval = 0.3f,lastDownTime,previousDownTime;
 	
 	// Update is called once per frame
 	void Update ()
@@ -86,7 +86,7 @@ public class UButton : Button
 		}
 		
 		// The previous press time becomes the reference for the double-click test in OnPointerUp.
-		lastClickTime = lastDownTime;
+		previousDownTime = lastDownTime;
 		lastDownTime = Time.time;
 		hasLongClick = false;
 		isClick = false;
@@ -104,7 +104,7 @@ public class UButton : Button
 		if (hasLongClick) return;
 		// E.g. press at 1.0s, release, press again at 1.2s and release at 1.25s: 0.2 <= 0.3, so a
 		// double click.
-		if (lastDownTime - lastClickTime <= doubleClickMaxInterval)
+		if (lastDownTime - previousDownTime <= doubleClickMaxInterval)
 		{
 			if (onDoubleClick  != null)
 			{
