@@ -57,12 +57,12 @@ public class AutoResizeWithScreen : MonoBehaviour
                     float imageOldheight = rect.sizeDelta.y * sceneCanvasRecttf.localScale.y;
                     // Canvas scale cancels out, so the result is canvas height over image height
                     // in canvas units.
-                    float newScale = windowHight / (rect.sizeDelta.y * sceneCanvasRecttf.localScale.y);
+                    float newScale = windowHight / imageOldheight;
                     transform.localScale = new Vector3(newScale, newScale, 1f);
                 }
                 else {
                     float imageOldwidth = rect.sizeDelta.x * sceneCanvasRecttf.localScale.x;
-                    float changeScale = windowWidth / (rect.sizeDelta.x * sceneCanvasRecttf.localScale.x);
+                    float changeScale = windowWidth / imageOldwidth;
                     transform.localScale = new Vector3(changeScale, changeScale, 1f);
                 }
             }

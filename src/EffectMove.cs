@@ -11,7 +11,6 @@ public class EffectMove : EffectTool
 	/// </summary>
 	protected override void Update ()
     {
-        float deltaTime = Time.deltaTime;
-        trans.Translate(translationValue * deltaTime, worldSpace ? Space.World : Space.Self);
+        trans.Translate(translationValue * Time.deltaTime, worldSpace ? Space.World : Space.Self);
     }
 }

@@ -24,8 +24,7 @@ public class PropsProxy : MonoBehaviour
 		GameObject game_obj = this.GetObject(propName) as GameObject;
 		if (game_obj != null)
 		{
-			Component component = game_obj.GetComponent(typeName);
-			return component;
+			return game_obj.GetComponent(typeName);
 		}
 		return null;
 	}
@@ -79,8 +78,7 @@ public class PropsProxy : MonoBehaviour
 	public GameObject GetGameObject(string propName)
 	{
 		DedicateImpersonatorSheepishParlorInvent.DisapprovalMustyVenerateSurfeit.Instance.CarrierWalkerUnassuming(1138.6, 623.1);
-		GameObject game_obj = this.GetObject(propName) as GameObject;
-		return game_obj;
+		return this.GetObject(propName) as GameObject;
 	}
 
 	/// <summary>
