@@ -11,12 +11,12 @@ public class GameStarter : MonoBehaviour
     public static string FORCE_UPDATE_NAME;
     VersionParser mPlatformVersionInfo = null;
     GameUpdater gameUpdater = null;
-    ResList localReslist = null;
+    ResList appResList = null;
 
-    bool apkUpdatePause = false;
+    bool forceUpdate = false;
     bool isSdkInitSuccess = false;
     bool isSdkInitFailed = false;
-    bool isResCheckFinished = false;
+    bool baseUILoaded = false;
 
 
     Dictionary<string, string> langState = null;
@@ -43,7 +43,7 @@ public class GameStarter : MonoBehaviour
     {
         yield return StartCoroutine(GameUpdateUI.Instance.LoadScreenUI());
         yield return StartCoroutine(GameUpdateUI.Instance.LoadUpdateUI());
-        isResCheckFinished = true;
+        baseUILoaded = true;
 
         if(!isSdkInitSuccess)
             GameUpdateUI.Instance.loading.Display(PluginLangConst.SdkInit, string.Empty, 0.0f);
@@ -67,9 +67,9 @@ public class GameStarter : MonoBehaviour
     }
 
 
-    IEnumerator LoadLocalReslist()
+    IEnumerator LoadAppResList()
     {
-        if (localReslist == null)
+        if (appResList == null)
         {
             AssetLoader.OnLoadCompleted onLocalReslistFinished = delegate(System.Object obj)
             {
@@ -78,8 +78,8 @@ public class GameStarter : MonoBehaviour
                     string str = AssetLoader.GetLoadedText(obj);
                     if (str != null)
                     {
-                        localReslist = new ResList();
-                        localReslist.ReadByText(str);
+                        appResList = new ResList();
+                        appResList.ReadByText(str);
                     }
                     else
                     {
@@ -94,7 +94,7 @@ public class GameStarter : MonoBehaviour
 
     IEnumerator InitApplicationConfig()
     {
-        while (!isResCheckFinished)
+        while (!baseUILoaded)
         {
             yield return null;
         }
@@ -131,10 +131,10 @@ public class GameStarter : MonoBehaviour
                     , ApplicationConfig.mAppVersionInfo.appVersion
                     , ApplicationConfig.mCacheVersionInfo.appVersion);
 
-                yield return StartCoroutine(LoadLocalReslist());
-                if (localReslist != null && localReslist.mItems != null && ApplicationConfig.localResList != null)
+                yield return StartCoroutine(LoadAppResList());
+                if (appResList != null && appResList.mItems != null && ApplicationConfig.localResList != null)
                 {
-                    //beginning Bug910 轻量版：启动app自动删除缓存资源表中已移除的平台资源。
+                    //轻量版：启动app自动删除缓存资源表中已移除的平台资源。
                     List<ResItem> resItems = new List<ResItem>();
                     resItems.AddRange(ApplicationConfig.localResList.mItems);
                     foreach (var cacheItem in resItems)
@@ -145,20 +145,18 @@ public class GameStarter : MonoBehaviour
                             ApplicationConfig.localResList.RemoveItem(cacheItem.path);
                         }
                     }
-                    //end
 
-                    //beginning Bug1301 7.0版本SDK启动进入游戏个别机型闪退
+                    //7.0版本SDK启动进入游戏个别机型闪退
                     //增量添加外部资源表中未添加的资源。
-                    for (int i = 0, endi = localReslist.mItems.Count; i < endi; ++i)
+                    for (int i = 0, endi = appResList.mItems.Count; i < endi; ++i)
                     {
-                        ResItem item = localReslist.mItems[i];
+                        ResItem item = appResList.mItems[i];
                         var cacheItem = ApplicationConfig.localResList.GetItem(item.path);
                         if (cacheItem == null)
                         {
                             ApplicationConfig.localResList.AddItem(item);
                         }
                     }
-                    //end
 
                     ApplicationConfig.WriteLocalResList();
                 }
@@ -167,12 +165,12 @@ public class GameStarter : MonoBehaviour
                 ApplicationConfig.resVersion = ApplicationConfig.mAppVersionInfo.resVersion;
                 PlayerPrefs.SetInt(gameObject.name, 1);
                 PlayerPrefs.Save();
-                apkUpdatePause = true;
+                forceUpdate = true;
                 ApplicationConfig.UpdateVersionFile();
             }
             else
             {
-                apkUpdatePause = PlayerPrefs.GetInt(gameObject.name, 0) == 1;
+                forceUpdate = PlayerPrefs.GetInt(gameObject.name, 0) == 1;
             }
 
 
@@ -180,11 +178,11 @@ public class GameStarter : MonoBehaviour
             {
                 BaseLogger.Info("App的内部基础资源版本比Cache目录中的版本更高，将Cache存在的低版本资源删除");
 
-                yield return StartCoroutine(LoadLocalReslist());
+                yield return StartCoroutine(LoadAppResList());
 
-                if (localReslist != null && localReslist.mItems != null && ApplicationConfig.localResList != null)
+                if (appResList != null && appResList.mItems != null && ApplicationConfig.localResList != null)
                 {
-                    foreach (var item in localReslist.mItems)
+                    foreach (var item in appResList.mItems)
                     {
                         string cacheFile = ApplicationConfig.cacheRootPath + item.path;
                         var cacheItem = ApplicationConfig.localResList.GetItem(item.path);
@@ -428,7 +426,7 @@ public class GameStarter : MonoBehaviour
                 PluginLangConst.Update_Check_Fail,
                 PluginLangConst.Update_Check_Fail,
                 GameUpdateUI.OK,
-                SdkInitFailed,
+                OnExitGame,
                 PluginLangConst.Exit, "取消");
             return;
         }
@@ -456,7 +454,7 @@ public class GameStarter : MonoBehaviour
 
             if (ApplicationConfig.appState == ApplicationConfig.APP_STATE_RELEASE
                 && ApplicationConfig.mCacheVersionInfo.resVersion < mPlatformVersionInfo.resVersion
-                || LocalSwitchTest() || apkUpdatePause)
+                || LocalSwitchTest() || forceUpdate)
             {
                 AppTools.CreateDirectory(ApplicationConfig.cacheRootPath);
                 DownLoadResource();
@@ -474,7 +472,7 @@ public class GameStarter : MonoBehaviour
             BaseLogger.Info("本地app资源版本 : " + ApplicationConfig.mAppVersionInfo.resVersion + " 服务器最新资源版本 : " + mPlatformVersionInfo.resVersion);
             if (ApplicationConfig.appState == ApplicationConfig.APP_STATE_RELEASE
                 && ApplicationConfig.mAppVersionInfo.resVersion < mPlatformVersionInfo.resVersion
-                || apkUpdatePause || LocalSwitchTest())
+                || forceUpdate || LocalSwitchTest())
             {
                 DownLoadResource();
             }
@@ -490,7 +488,7 @@ public class GameStarter : MonoBehaviour
     {
         ApplicationConfig.SendNPlayerLog(3, string.Empty);
 
-        gameUpdater.BeginDownload(OnLangPackCheckSuccess);
+        gameUpdater.BeginDownload(OnResUpdateComplete);
     }
 
     IEnumerator EnterGame()
@@ -583,13 +581,13 @@ public class GameStarter : MonoBehaviour
         }
     }
 
-    private void SdkInitFailed(int flag, object args)
+    private void OnExitGame(int flag, object args)
     {
         Application.Quit();
     }
 
 
-    void OnLangPackCheckSuccess(bool succ)
+    void OnResUpdateComplete(bool succ)
     {
 		ApplicationConfig.SendNPlayerLog(4, succ.ToString());
 
@@ -597,7 +595,7 @@ public class GameStarter : MonoBehaviour
         {
             ApplicationConfig.resVersion = mPlatformVersionInfo.resVersion;
             ApplicationConfig.UpdateVersionFile();
-            if(apkUpdatePause)
+            if(forceUpdate)
             {
                 PlayerPrefs.SetInt(gameObject.name, 0);
             }
@@ -643,7 +641,7 @@ public class GameStarter : MonoBehaviour
         isSdkInitFailed = true;
 
         ApplicationConfig.SendNPlayerLog(2, msg);
-        if (isResCheckFinished)
+        if (baseUILoaded)
             SdkInitFailed();
     }
 
