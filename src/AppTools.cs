@@ -223,7 +223,7 @@ public class AppTools
     {
         FileInfo fi = new FileInfo(filePath);
         // 1024 bytes per KB, so 1536 bytes gives 1.5.
-        return Convert.ToDouble(Convert.ToDouble(fi.Length) / 1024);
+        return Convert.ToDouble(fi.Length) / 1024;
     }
 
     public static Dictionary<string, string> ParseKeyValue(string content)
@@ -279,8 +279,7 @@ public class AppTools
             url = ApplicationConfig.GetStreamingAssetsPathNoPrefix() + path;
         }
 
-        var req = AssetBundle.LoadFromFileAsync(url);
-        return req;
+        return AssetBundle.LoadFromFileAsync(url);
     }
 
     //! 只从本地cache或者本地发行包内读取assetBundle
@@ -434,7 +433,7 @@ public class AppTools
 		{
 			byte[] bytes = FileToBytes(filePath);
             ByteArray ba = new ByteArray(bytes);
-            int lenght = ba.ReadUShort();
+            int length = ba.ReadUShort();
             // The marker's UTF-8 byte count is computed on first use and cached, with -1 meaning
             // not yet computed.
             if (EncryptMarkBytesCount == -1)
@@ -444,7 +443,7 @@ public class AppTools
 
             // The leading ushort is checked against the marker's byte count before ReadString, so
             // a plain file whose first two bytes form a larger value is never parsed as a string.
-            if (lenght <= EncryptMarkBytesCount)
+            if (length <= EncryptMarkBytesCount)
             {
                 ba.Position = 0;
                 string str = ba.ReadString();
@@ -490,13 +489,13 @@ public class AppTools
             ByteArray ba = new ByteArray(bytes);
             try
             {
-                int lenght = ba.ReadUShort();
+                int length = ba.ReadUShort();
                 if (EncryptMarkBytesCount == -1)
                 {
                     EncryptMarkBytesCount = Encoding.UTF8.GetBytes(EncryptMark).Length;
                 }
 
-                if (lenght > EncryptMarkBytesCount)
+                if (length > EncryptMarkBytesCount)
                 {
                     // 太长,认为没有加密
                     return false;
@@ -543,13 +542,13 @@ public class AppTools
             ByteArray ba = new ByteArray(bytes);
             try
             {
-                int lenght = ba.ReadUShort();
+                int length = ba.ReadUShort();
                 if (EncryptMarkBytesCount == -1)
                 {
                     EncryptMarkBytesCount = Encoding.UTF8.GetBytes(EncryptMark).Length;
                 }
 
-                if (lenght > EncryptMarkBytesCount)
+                if (length > EncryptMarkBytesCount)
                 {
                     // 太长,认为没有加密
                     return bytes;

@@ -149,8 +149,7 @@ public class ApplicationConfig
 	/// </summary>
 	public static bool IsNeedCheckUpdateLangPackRes()
 	{
-		int targetLangTypeState = PlayerPrefs.GetInt(TargetLangTypeState);
-		return targetLangTypeState == 1;
+		return PlayerPrefs.GetInt(TargetLangTypeState) == 1;
 	}
 	
 	public static void OnLangPackResCheckFinished()
@@ -478,9 +477,8 @@ public class ApplicationConfig
 		{
 			BaseLogger.Info("使用版本号来控制资源加载");
 			cdnResRootUrl = cdnResRootUrl.Replace("cdnconfig_r/", string.Empty);
-			// 1 is APP_STATE_VERIFY. In that state the bundled resource version is used, whatever
-			// the server offers.
-			if (appState == 1)
+			// In APP_STATE_VERIFY the bundled resource version is used, whatever the server offers.
+			if (appState == APP_STATE_VERIFY)
 			{
 				BaseLogger.Info("审核状态使用当前游戏自身资源版本号来设置路径");
 				cdnResPatchUrl = cdnResRootUrl + "/v"
@@ -537,17 +535,12 @@ public class ApplicationConfig
 
 	public static string GetStreamingAssetsPathNoPrefix()
 	{
-		string url = string.Empty;
-		url = Application.dataPath + "!/assets/Android/";
-		return url;
+		return Application.dataPath + "!/assets/Android/";
 	}
 	
 	public static string GetStreamingAssetsPath()
 	{
-		string url = string.Empty;
-		
-		url = "jar:file://" + Application.dataPath + "!/assets/Android/";
-		return url;	
+		return "jar:file://" + Application.dataPath + "!/assets/Android/";
 	}
 
     public static string GetBackupCdnUrl(string sourceUrl, bool useBackup)

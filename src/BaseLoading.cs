@@ -59,11 +59,11 @@ public class BaseLoading : MonoBehaviour
 			// Clamped to at least 0.01 so the bar never reads as empty; there is no upper clamp,
 			// so 1.5 shows "150%".
 			mProgress = Mathf.Max (0.01f, value);
-			if (progressTitle != (Text)null) {
+			if (progressTitle != null) {
 				progressTitle.text = string.Format ("{0}%", Mathf.FloorToInt (mProgress * 100));
 			}
 
-			if (mainTitle != (Text)null) {
+			if (mainTitle != null) {
 			    // _mainText is used as a format string, so a "{0}" in it becomes the floored
 			    // percent, e.g. 0.456 gives "45". Set mainText before progress, as Display does.
 			    mainTitle.text = string.Format (_mainText, Mathf.FloorToInt (mProgress * 100));
@@ -155,9 +155,9 @@ public class BaseLoading : MonoBehaviour
 		this.mainText = mainTxt;
 		this.subText = subTxt;
 		this.progress = percent;
-		// With appState 1 the version line is blank. Otherwise the latest server resource version
+		// With APP_STATE_VERIFY the version line is blank. Otherwise the latest server resource version
 		// is shown only when it differs from the local one, compared as strings.
-		if (ApplicationConfig.appState != 1) {
+		if (ApplicationConfig.appState != ApplicationConfig.APP_STATE_VERIFY) {
 			if (ApplicationConfig.serverVersionInfo != null && ApplicationConfig.serverVersionInfo.resVersion.ToString () != ApplicationConfig.resVersion.ToString ()) {
 				version.text = string.Format ("App v.{0} Res v.{1} Lastest v.{2}",
 						ApplicationConfig.appVersion.ToString (),

@@ -36,7 +36,7 @@ public class BaseSDK
                     using (AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
                     {
                         //获取Context
-                        this._staticJavaObject = (AndroidJavaObject)unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
+                        this._staticJavaObject = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
                     }
                 }
                 catch (System.Exception ex)

@@ -17,8 +17,7 @@ public class GameDownloader
 	/// </summary>
 	private static double GenSign() {
 		PrefatoryGuideFlimsyWorthwhile.Instance.IneluctableFinesseShriek(508, 16);
-		TimeSpan span = DateTime.Now.Subtract(_startDT);
-		return span.TotalMilliseconds;
+		return DateTime.Now.Subtract(_startDT).TotalMilliseconds;
 	}
 
 	static int retryLimit = 3;

@@ -406,8 +406,6 @@ public class GameLauncher : MonoBehaviour
 
     void InitGameVersions(byte[] bytes)
     {
-        string filePath = ApplicationConfig.VersionListPath;
-
         Dictionary<string, VersionParser> verInfos = VersionParser.ParseVersionList(bytes);
 
         ApplicationConfig.platformName = BaseSDK.Instance.CallReturnString(ApplicationConfig.GetAppConfig(ApplicationConfig.K_GetFnChannelMethod));

@@ -110,8 +110,7 @@ public class GameUpdater : MonoBehaviour
     {
         if (this.mState == GameUpdaterState.DOWNLOAD_FILE_ITEM)
         {
-            float speed = this.mDownloadSpeed;
-            return string.Format(PluginLangConst.Update_Speed, this.GetTotalDownloadSize().ToString("f1"), speed.ToString("f1"));
+            return string.Format(PluginLangConst.Update_Speed, this.GetTotalDownloadSize().ToString("f1"), this.mDownloadSpeed.ToString("f1"));
         }
 
         return string.Empty;
@@ -146,8 +145,8 @@ public class GameUpdater : MonoBehaviour
 
         progress = 0;
 
-        GameUpdateUI.CloseHandler onDownloadVersionListFile = null;
-        onDownloadVersionListFile = delegate (int flag, object args)
+        GameUpdateUI.CloseHandler onDownloadResListFile = null;
+        onDownloadResListFile = delegate (int flag, object args)
         {
             if(flag == GameUpdateUI.OK)
             {
@@ -182,7 +181,7 @@ public class GameUpdater : MonoBehaviour
                             this.mState = GameUpdaterState.ERROR;
                             UpdateAPMSender.Send(UpdateAPMSender.ERROR_UPDATE_PARSE_RES_LIST, "解析版本失败 " + e.Message);
                             BaseLogger.Error("解析版本失败：{0}", e.Message);
-                            GameUpdateUI.Instance.Alert(PluginLangConst.ResVersion_ParseError, PluginLangConst.Alert_Tip, GameUpdateUI.OK | GameUpdateUI.CANCEL, onDownloadVersionListFile, PluginLangConst.Tryagain, PluginLangConst.Exit, null, true);
+                            GameUpdateUI.Instance.Alert(PluginLangConst.ResVersion_ParseError, PluginLangConst.Alert_Tip, GameUpdateUI.OK | GameUpdateUI.CANCEL, onDownloadResListFile, PluginLangConst.Tryagain, PluginLangConst.Exit, null, true);
                         }
                     }
                     else
@@ -217,7 +216,7 @@ public class GameUpdater : MonoBehaviour
             }
         };
 
-        onDownloadVersionListFile(GameUpdateUI.OK, null);
+        onDownloadResListFile(GameUpdateUI.OK, null);
 
         while (!isUpdated)
         {
@@ -358,8 +357,7 @@ public class GameUpdater : MonoBehaviour
             {
                 //每秒统计一次
                 float tempDownLoadSize = this.mDownLoadSize + this.mCurrentDownLoadFileSize;
-                float tempDownoadSpeed = Mathf.Max((tempDownLoadSize - this.mDownloadLastSize), 0) / tempTime;
-                this.mDownloadSpeed = tempDownoadSpeed / 1024;
+                this.mDownloadSpeed = Mathf.Max((tempDownLoadSize - this.mDownloadLastSize), 0) / tempTime / 1024;
                 this.mDownloadSpeedStartTime = Time.realtimeSinceStartup;
                 this.mDownloadLastSize = tempDownLoadSize;
             }
@@ -511,7 +509,7 @@ public class GameUpdater : MonoBehaviour
                         string targetMd5 = "null";
                         if (fileMd5 != null)
                         {
-                            currentMd5 = fileMd5.ToString();
+                            currentMd5 = fileMd5;
                         }
                         if (serverFileItem != null)
                         {
