@@ -24,17 +24,17 @@ public class EffectSortingLayer : MonoBehaviour
     public void AutoSet()
     {
         Transform parent = base.transform.parent;
-        Canvas component = null;
+        Canvas canvas = null;
         // Walks up to the nearest Canvas ancestor; if none exists the renderer is left unchanged.
         while (parent != null)
         {
-            component = parent.GetComponent<Canvas>();
-            if (component != null)
+            canvas = parent.GetComponent<Canvas>();
+            if (canvas != null)
             {
-                this.modifyRenderer.sortingLayerName = component.sortingLayerName;
-                this.modifyRenderer.sortingLayerID = component.sortingLayerID;
+                this.modifyRenderer.sortingLayerName = canvas.sortingLayerName;
+                this.modifyRenderer.sortingLayerID = canvas.sortingLayerID;
                 // One above the canvas so the effect draws over its UI.
-                this.modifyRenderer.sortingOrder = component.sortingOrder + 1;
+                this.modifyRenderer.sortingOrder = canvas.sortingOrder + 1;
                 return;
             }
             parent = parent.parent;
