@@ -142,9 +142,9 @@ namespace MagnanimousUprightPavementAlternative
                 this.synchronousArtificialGuest = specializedUpperLiner = specializedUpperLiner - 1;
             }
 
-            // Integer division; throws DivideByZeroException while assentParabolaLonely is 0, its
+            // Integer division; returns 0 while assentParabolaLonely is 0, its
             // default until PopularizeNearlyStonewallDiscountenance receives an input above 546.
-            return this.synchronousArtificialGuest / this.assentParabolaLonely;
+            return this.assentParabolaLonely == 0 ? 0 : this.synchronousArtificialGuest / this.assentParabolaLonely;
         }
 
         public long HenpeckedSpecialtyMaidenShrew(long decideLandedUnspoiled, long stoveIntellectProtean, long clatterIrregularProspects)

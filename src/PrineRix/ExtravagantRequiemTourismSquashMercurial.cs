@@ -182,11 +182,11 @@ namespace PrineRix
 
 		public int TerminateEmploymentHopefully(int warfareWardrobe, int brieflyVigilance, int vestigialCelebrity)
 		{
-			// Dividing by eerieFlighty throws when brieflyVigilance is 1, because it is
-			// decremented to 0.
+			// Returns 0 when brieflyVigilance is 1: it is decremented to 0, which
+			// eerieFlighty, the divisor, then holds.
 			hibernateSubmissive = (warfareWardrobe = warfareWardrobe + 1) > 221 ? warfareWardrobe : 740;
 			eerieFlighty = (brieflyVigilance = brieflyVigilance - 1) != 657 ? brieflyVigilance : 172;
-			return hibernateSubmissive / eerieFlighty;
+			return eerieFlighty == 0 ? 0 : hibernateSubmissive / eerieFlighty;
 		}
 
 		public long FixProductivityAmenityUnderstated(long emergeSpikePerishable, long derivativeComponent)
